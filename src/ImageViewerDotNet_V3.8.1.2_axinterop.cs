@@ -613,7 +613,7 @@ namespace AxVideoOS.RemoteViewer.ImageViewerActiveXDotNet
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentImageTimestamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double returnValue = ((double)(this.ocx.GetCurrentImageTimestamp()));
+            double returnValue = this.ocx.GetCurrentImageTimestamp();
             return returnValue;
         }
         
@@ -1172,7 +1172,7 @@ namespace AxVideoOS.RemoteViewer.ImageViewerActiveXDotNet
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIpixViewpointPan", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetIpixViewpointPan(nSplitViewIndex)));
+            float returnValue = this.ocx.GetIpixViewpointPan(nSplitViewIndex);
             return returnValue;
         }
         
@@ -1182,7 +1182,7 @@ namespace AxVideoOS.RemoteViewer.ImageViewerActiveXDotNet
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIpixViewpointTilt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetIpixViewpointTilt(nSpiltModeViewIndex)));
+            float returnValue = this.ocx.GetIpixViewpointTilt(nSpiltModeViewIndex);
             return returnValue;
         }
         
@@ -1192,7 +1192,7 @@ namespace AxVideoOS.RemoteViewer.ImageViewerActiveXDotNet
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIpixViewpointZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float returnValue = ((float)(this.ocx.GetIpixViewpointZoom(nSpiltModeViewIndex)));
+            float returnValue = this.ocx.GetIpixViewpointZoom(nSpiltModeViewIndex);
             return returnValue;
         }
         
