@@ -3,13 +3,13 @@ namespace AxVideoOS.RemoteViewer.ImageViewerActiveXDotNet.Tests
     using VideoOS.RemoteViewer.ImageViewerActiveXDotNet;
     using Xunit;
 
-    public class AxImageViewerJobTests
+    public class AxImageViewerMethodTests
     {
         private readonly AxImageViewer viewer = new AxImageViewer();
 
         private readonly ImageViewer ocx;
 
-        public AxImageViewerJobTests()
+        public AxImageViewerMethodTests()
         {
             this.ocx = ImageViewer.Activate(this.viewer);
         }
